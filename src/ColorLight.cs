@@ -3,6 +3,9 @@ using UnityEngine;
 
 [Serializable]
 public partial class ColorLight : MonoBehaviour {
+    public float velocity;
+    float startTime;
+    int lastTime, direction;
     public ColorLight() => velocity = 100.0f;
     public virtual void Start() => startTime = Time.time;
     public virtual void Update() {

@@ -3,6 +3,9 @@ using UnityEngine;
 
 [Serializable]
 public partial class Strobe : MonoBehaviour {
+    public float velocity;
+    float startTime;
+    int lastTime;
     public Strobe() => velocity = 100.0f;
     public virtual void Start() => startTime = Time.time;
     public virtual void Update() {
