@@ -13,9 +13,9 @@ public partial class ColorLight : MonoBehaviour {
 
         // Whole seconds within the current minute; for example, 75.3 seconds gives 15.
         int tempTime = (int)(timeSpan % 60);
-        if (tempTime > lastTime) {
+        if (tempTime != lastTime) {
             lastTime = tempTime;
-            if (direction == 0)
+            if (direction >= 0)
                 direction = -1;
             else
                 direction = 1;
