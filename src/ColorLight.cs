@@ -5,16 +5,16 @@ using UnityEngine;
 public partial class ColorLight : MonoBehaviour {
     public float velocity;
     float startTime;
-    int lastTime, direction;
+    int lastSecond, direction;
     public ColorLight() => velocity = 100.0f;
     public virtual void Start() => startTime = Time.time;
     public virtual void Update() {
         float timeSpan = Time.time - startTime;
 
         // Whole seconds within the current minute; for example, 75.3 seconds gives 15.
-        int tempTime = (int)(timeSpan % 60);
-        if (tempTime != lastTime) {
-            lastTime = tempTime;
+        int second = (int)(timeSpan % 60);
+        if (second != lastSecond) {
+            lastSecond = second;
             if (direction >= 0)
                 direction = -1;
             else
